@@ -1,0 +1,745 @@
+using SolidWorks.Interop.sldworks;
+using SolidWorks.Interop.swconst;
+using System;
+
+namespace CALDAREX.SWSDK
+{
+  public class PartDocumentEventHandler : DocumentEventHandler
+  {
+    public event EventHandler<EventArgs> OnActiveConfigChangeNotify;
+    public event EventHandler<EventArgs> OnActiveConfigChangePostNotify;
+    public event DocumentActiveDisplayStateChangePostNotifyHandler OnActiveDisplayStateChangePostNotify;
+    public event EventHandler<EventArgs> OnActiveDisplayStateChangePreNotify;
+    public event EventHandler<EventArgs> OnActiveViewChangeNotify;
+    public event DocumentAddCustomPropertyNotifyHandler OnAddCustomPropertyNotify;
+    public event DocumentAddingDvePagePreNotifyHandler OnAddDvePagePreNotify;
+    public event DocumentAddItemNotifyHandler OnAddItemNotify;
+    public event EventHandler<FileNameEventArgs> OnAutoSaveNotify;
+    public event EventHandler<EventArgs> OnAutoSaveToStorageNotify;
+    public event EventHandler<EventArgs> OnAutoSaveToStorageStoreNotify;
+    public event EventHandler<EventArgs> OnBodyVisibleChangeNotify;
+    public event DocumentChangeCustomPropertyNotifyHandler OnChangeCustomPropertyNotify;
+    public event EventHandler<EventArgs> OnClearSelectionsNotify;
+    public event DocumentCloseDesignTableNotifyHandler OnCloseDesignTableNotify;
+    public event DocumentConfigurationChangeNotifyHandler OnConfigurationChangeNotify;
+    public event DocumentDeleteCustomPropertyNotifyHandler OnDeleteCustomPropertyNotify;
+    public event DocumentDeleteItemNotifyHandler OnDeleteItemNotify;
+    public event DocumentDeleteItemNotifyHandler OnDeleteItemPreNotify;
+    public event EventHandler<EventArgs> OnDeleteSelectionPreNotify;
+    public event EventHandler<EventArgs> OnDestroyNotify;
+    public event DocumentDestroyNotify2Handler OnDestroyNotify2;
+    public event DocumentDimesnsionChangeNotifyHandler OnDimensionChangeNotify;
+    public event DocumentDragStateChangeNotifyHandler OnDragStateChangeNotify;
+    public event DocumentDynamicHighlightNotifyHandler OnDynamicHighlightNotify;
+    public event DocumentEquationEditorPostNotifyHandler OnEquationEditorPostNotify;
+    public event EventHandler<EventArgs> OnEquationEditorPreNotify;
+    public event DocumentFeatureEditPreNotifyHandler OnFeatureEditPreNotify;
+    public event DocumentFeatureManagerFilterStringChangeNotifyHandler OnFeatureManagerFilterStringChangeNotify;
+    public event EventHandler<EventArgs> OnFeatureManagerTreeRebuildNotify;
+    public event DocumentFeatureSketchEditPreNotifyHandler OnFeatureSketchEditPreNotify;
+    public event EventHandler<FileNameEventArgs> OnFileDropPostNotify;
+    public event EventHandler<FileNameEventArgs> OnFileDropPreNotify;
+    public event DocumentFileReloadCancelNotifyHandler OnFileReloadCancelNotify;
+    public event EventHandler<EventArgs> OnFileReloadNotify;
+    public event EventHandler<EventArgs> OnFileReloadPreNotify;
+    public event EventHandler<FileNameEventArgs> OnFileSaveAsNotify2;
+    public event EventHandler<FileNameEventArgs> OnFileSaveNotify;
+    public event EventHandler<EventArgs> OnFileSavePostCancelNotify;
+    public event DocumentFileSavePostNotifyHandler OnFileSavePostNotify;
+    public event DocumentFlipLoopNotifyHandler OnFlipLoopNotify;
+    public event DocumentLightingDialogCreateNotifyHandler OnLightingDialogCreateNotify;
+    public event EventHandler<EventArgs> OnLoadFromStorageNotify;
+    public event EventHandler<EventArgs> OnLoadFromStorageStoreNotify;
+    public event EventHandler<EventArgs> OnModifyNotify;
+    public event EventHandler<EventArgs> OnNewSelectionNotify;
+    public event DocumentOpenDesignTableNotifyHandler OnOpenDesignTableNotify;
+    public event DocumentPromptBodiesToKeepNotifyHandler OnPromptBodiesToKeepNotify;
+    public event EventHandler<EventArgs> OnRedoPostNotify;
+    public event EventHandler<EventArgs> OnRedoPreNotify;
+    public event EventHandler<EventArgs> OnRegenNotify;
+    public event EventHandler<EventArgs> OnRegenPostNotify;
+    public event DocumentRegenPostNotify2Handler OnRegenPostNotify2;
+    public event DocumentRenameItemNotifyHandler OnRenameItemNotify;
+    public event EventHandler<EventArgs> OnSaveToStorageNotify;
+    public event EventHandler<EventArgs> OnSaveToStorageStoreNotify;
+    public event DocumentSensorAlertPreNotifyHandler OnSensorAlertPreNotify;
+    public event DocumentSketchSolveNotifyHandler OnSketchSolveNotify;
+    public event DocumentSuppressionStateChangeNotifyHandler OnSuppressionStateChangeNotify;
+    public event EventHandler<EventArgs> OnUndoPostNotify;
+    public event EventHandler<EventArgs> OnUndoPreNotify;
+    public event EventHandler<EventArgs> OnUnitsChangeNotify;
+    public event DocumentUserSelectionPreNotifyHandler OnUserSelectionPreNotify;
+    public event EventHandler<EventArgs> OnViewNewNotify;
+    public event DocumentViewNewNotify2Handler OnViewNewNotify2;
+    public event EventHandler<EventArgs> OnWeldmentCutListUpdatePostNotify;
+
+    public PartDoc Part
+    {
+      get
+      {
+        return this.Document?.AsPart();
+      }
+    }
+
+    public PartDocumentEventHandler(Model partDoc) : base(partDoc)
+    {
+    }
+
+    private int AddItemNotify(
+      int EntityType,
+      string itemName)
+    {
+      DocumentAddItemNotifyHandler notifyEventHandler = this.OnAddItemNotify;
+      if (notifyEventHandler != null)
+      {
+        Model model = this.Document;
+        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
+        string itemName1 = itemName;
+        notifyEventHandler(model, entityType, itemName1);
+      }
+      return 0;
+    }
+
+    private int DeleteItemPreNotify(
+      int EntityType,
+      string itemName)
+    {
+      DocumentDeleteItemNotifyHandler notifyEventHandler = this.OnDeleteItemPreNotify;
+      if (notifyEventHandler != null)
+      {
+        Model model = this.Document;
+        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
+        string itemName1 = itemName;
+        notifyEventHandler(model, entityType, itemName1);
+      }
+      return 0;
+    }
+
+    private int AutoSaveToStorageStoreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnAutoSaveToStorageStoreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int ViewNewNotify2(object viewBeingAdded)
+    {
+      DocumentViewNewNotify2Handler notifyEventHandler = this.OnViewNewNotify2;
+      if (notifyEventHandler != null)
+      {
+        Model model = this.Document;
+        object view = viewBeingAdded;
+        notifyEventHandler(model, view);
+      }
+      return 0;
+    }
+
+    private int ViewNewNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnViewNewNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int UserSelectionPreNotify(int SelType)
+    {
+      if (this.OnUserSelectionPreNotify != null)
+      {
+        UserSelectionPreNotifyArgs e = new UserSelectionPreNotifyArgs((swSelectType_e) SelType);
+        DocumentUserSelectionPreNotifyHandler selectionPreNotify = this.OnUserSelectionPreNotify;
+        Model document = this.Document;
+        selectionPreNotify(document, e);
+        if (e.IgnoreItem)
+          return 1;
+      }
+      return 0;
+    }
+
+    private int UnitsChangeNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnUnitsChangeNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int UndoPreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnUndoPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int UndoPostNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnUndoPostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int SuppressionStateChangeNotify(
+      Feature Feature,
+      int NewSuppressionState,
+      int PreviousSuppressionState,
+      int ConfigurationOption,
+      ref object ConfigurationNames)
+    {
+      DocumentSuppressionStateChangeNotifyHandler stateChangeNotify = this.OnSuppressionStateChangeNotify;
+      if (stateChangeNotify != null)
+      {
+        Model document = this.Document;
+        Feature feature = Feature;
+        int suppressionState = NewSuppressionState;
+        int previousSuppressionState = PreviousSuppressionState;
+        int configurationOption = ConfigurationOption;
+        object ConfigurationNames1 = ConfigurationNames;
+        stateChangeNotify(document, feature, suppressionState, previousSuppressionState, configurationOption, ref ConfigurationNames1);
+        ConfigurationNames = ConfigurationNames1;
+      }
+      return 0;
+    }
+
+    private int SketchSolveNotify(string featName)
+    {
+      DocumentSketchSolveNotifyHandler sketchSolveNotify = this.OnSketchSolveNotify;
+      if (sketchSolveNotify != null)
+      {
+        Model model = this.Document;
+        string featName1 = featName;
+        sketchSolveNotify(model, featName1);
+      }
+      return 0;
+    }
+
+    private int SensorAlertPreNotify(object SensorIn, int SensorAlertType)
+    {
+      DocumentSensorAlertPreNotifyHandler alertPreNotify = this.OnSensorAlertPreNotify;
+      if (alertPreNotify != null)
+        alertPreNotify(this.Document, SensorIn, SensorAlertType);
+      return 0;
+    }
+
+    private int SaveToStorageStoreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnSaveToStorageStoreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int SaveToStorageNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnSaveToStorageNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int RenameItemNotify(int EntityType, string oldName, string NewName)
+    {
+      DocumentRenameItemNotifyHandler notifyEventHandler = this.OnRenameItemNotify;
+      if (notifyEventHandler != null)
+      {
+        Model model = this.Document;
+        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
+        string oldName1 = oldName;
+        string newName = NewName;
+        notifyEventHandler(model, entityType, oldName1, newName);
+      }
+      return 0;
+    }
+
+    private int RegenPostNotify2(object stopFeature)
+    {
+      DocumentRegenPostNotify2Handler postNotify2 = this.OnRegenPostNotify2;
+      if (postNotify2 != null)
+        postNotify2(this.Document, stopFeature);
+      return 0;
+    }
+
+    private int RegenPostNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnRegenPostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int RegenNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnRegenNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int RedoPreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnRedoPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int RedoPostNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnRedoPostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int PromptBodiesToKeepNotify(object Feature, ref object Bodies)
+    {
+      DocumentPromptBodiesToKeepNotifyHandler bodiesToKeepNotify = this.OnPromptBodiesToKeepNotify;
+      if (bodiesToKeepNotify != null)
+      {
+        Model document = this.Document;
+        object Feature1 = Feature;
+        object Bodies1 = Bodies;
+        bodiesToKeepNotify(document, Feature1, ref Bodies1);
+        Bodies = Bodies1;
+      }
+      return 0;
+    }
+
+    private int OpenDesignTableNotify(object DesignTable)
+    {
+      DocumentOpenDesignTableNotifyHandler designTableNotify = this.OnOpenDesignTableNotify;
+      if (designTableNotify != null)
+        designTableNotify(this.Document, DesignTable);
+      return 0;
+    }
+
+    private int NewSelectionNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnNewSelectionNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 1;
+    }
+
+    private int ModifyNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnModifyNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int LoadFromStorageStoreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnLoadFromStorageStoreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int LoadFromStorageNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnLoadFromStorageNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int LightingDialogCreateNotify(object dialog)
+    {
+      DocumentLightingDialogCreateNotifyHandler createNotify = this.OnLightingDialogCreateNotify;
+      if (createNotify != null)
+        createNotify(this.Document, dialog);
+      return 0;
+    }
+
+    private int FlipLoopNotify(object TheLoop, object TheEdge)
+    {
+      DocumentFlipLoopNotifyHandler flipLoopNotify = this.OnFlipLoopNotify;
+      if (flipLoopNotify != null)
+      {
+        Model document = this.Document;
+        object TheLoop1 = TheLoop;
+        object TheEdge1 = TheEdge;
+        flipLoopNotify(document, TheLoop1, TheEdge1);
+      }
+      return 0;
+    }
+
+    private int FileSavePostCancelNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnFileSavePostCancelNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int FileSaveNotify(string FileName)
+    {
+      EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileSaveNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+      return 0;
+    }
+
+    private int FileSaveAsNotify2(string FileName)
+    {
+      EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileSaveAsNotify2;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+      return 0;
+    }
+
+    private int FileReloadPreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnFileReloadPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int FileReloadNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnFileReloadNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int FileReloadCancelNotify(int ErrorCode)
+    {
+      DocumentFileReloadCancelNotifyHandler reloadCancelNotify = this.OnFileReloadCancelNotify;
+      if (reloadCancelNotify != null)
+        reloadCancelNotify(this.Document, ErrorCode);
+      return 0;
+    }
+
+    private int FileDropPostNotify(string FileName)
+    {
+      EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileDropPostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+      return 0;
+    }
+
+    private int FileDropPreNotify(string FileName)
+    {
+      EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileDropPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+      return 0;
+    }
+
+    private int FeatureSketchEditPreNotify(object EditFeature, object featureSketch)
+    {
+      DocumentFeatureSketchEditPreNotifyHandler editPreNotify = this.OnFeatureSketchEditPreNotify;
+      if (editPreNotify != null)
+        editPreNotify(this.Document, EditFeature, featureSketch);
+      return 0;
+    }
+
+    private int FeatureManagerFilterStringChangeNotify(string FilterString)
+    {
+      DocumentFeatureManagerFilterStringChangeNotifyHandler strangeNotifyHandler = this.OnFeatureManagerFilterStringChangeNotify;
+      if (strangeNotifyHandler != null)
+      {
+        Model model = this.Document;
+        string filterString = FilterString;
+        strangeNotifyHandler(model, filterString);
+      }
+      return 0;
+    }
+
+    private int FeatureEditPreNotify(object EditFeature)
+    {
+      DocumentFeatureEditPreNotifyHandler editPreNotify = this.OnFeatureEditPreNotify;
+      if (editPreNotify != null)
+        editPreNotify(this.Document, EditFeature);
+      return 0;
+    }
+
+    private int EquationEditorPreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnEquationEditorPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int EquationEditorPostNotify(bool Changed)
+    {
+      DocumentEquationEditorPostNotifyHandler editorPostNotify = this.OnEquationEditorPostNotify;
+      if (editorPostNotify != null)
+        editorPostNotify(this.Document, Changed);
+      return 0;
+    }
+
+    private int DynamicHighlightNotify(bool bHighlightState)
+    {
+      DocumentDynamicHighlightNotifyHandler highlightNotify = this.OnDynamicHighlightNotify;
+      if (highlightNotify != null)
+        highlightNotify(this.Document, bHighlightState);
+      return 0;
+    }
+
+    private int DragStateChangeNotify(bool State)
+    {
+      DocumentDragStateChangeNotifyHandler stateChangeNotify = this.OnDragStateChangeNotify;
+      if (stateChangeNotify != null)
+        stateChangeNotify(this.Document, State);
+      return 0;
+    }
+
+    private int DimensionChangeNotify(object displayDim)
+    {
+      DocumentDimesnsionChangeNotifyHandler dimesnsionChangeNotify = this.OnDimensionChangeNotify;
+      if (dimesnsionChangeNotify != null)
+        dimesnsionChangeNotify(this.Document, displayDim);
+      return 0;
+    }
+
+    private int DestroyNotify2(int DestroyType)
+    {
+      DocumentDestroyNotify2Handler destroyNotify2 = this.OnDestroyNotify2;
+      if (destroyNotify2 != null)
+      {
+        Model model = this.Document;
+        swDestroyNotifyType_e destroyType = (swDestroyNotifyType_e) DestroyType;
+        destroyNotify2(model, destroyType);
+      }
+      return 0;
+    }
+
+    private int DeleteSelectionPreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnDeleteSelectionPreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int DeleteItemNotify(int EntityType, string itemName)
+    {
+      DocumentDeleteItemNotifyHandler notifyEventHandler = this.OnDeleteItemNotify;
+      if (notifyEventHandler != null)
+      {
+        Model model = this.Document;
+        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
+        string itemName1 = itemName;
+        notifyEventHandler(model, entityType, itemName1);
+      }
+      return 0;
+    }
+
+    private int DeleteCustomPropertyNotify(
+      string propName,
+      string Configuration,
+      string Value,
+      int valueType)
+    {
+      DocumentDeleteCustomPropertyNotifyHandler propertyNotify = this.OnDeleteCustomPropertyNotify;
+      if (propertyNotify != null)
+      {
+        Model document = this.Document;
+        string propName1 = propName;
+        string configuration = Configuration;
+        string Value1 = Value;
+        int valueType1 = valueType;
+        propertyNotify(document, propName1, configuration, Value1, valueType1);
+      }
+      return 0;
+    }
+
+    private int ConfigurationChangeNotify(
+      string ConfigurationName,
+      object Object,
+      int ObjectType,
+      int changeType)
+    {
+      DocumentConfigurationChangeNotifyHandler changeNotifyHandler = this.OnConfigurationChangeNotify;
+      if (changeNotifyHandler != null)
+      {
+        Model document = this.Document;
+        string configurationName = ConfigurationName;
+        object Object1 = Object;
+        int objectType = ObjectType;
+        int changeType1 = changeType;
+        changeNotifyHandler(document, configurationName, Object1, objectType, changeType1);
+      }
+      return 0;
+    }
+
+    private int CloseDesignTableNotify(object DesignTable)
+    {
+      DocumentCloseDesignTableNotifyHandler designTableNotify = this.OnCloseDesignTableNotify;
+      if (designTableNotify != null)
+        designTableNotify(this.Document, DesignTable);
+      return 0;
+    }
+
+    private int ClearSelectionsNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnClearSelectionsNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int ChangeCustomPropertyNotify(
+      string propName,
+      string Configuration,
+      string oldValue,
+      string NewValue,
+      int valueType)
+    {
+      DocumentChangeCustomPropertyNotifyHandler propertyNotify = this.OnChangeCustomPropertyNotify;
+      if (propertyNotify != null)
+      {
+        Model document = this.Document;
+        string propName1 = propName;
+        string configuration = Configuration;
+        string oldValue1 = oldValue;
+        string NewValue1 = NewValue;
+        int valueType1 = valueType;
+        propertyNotify(document, propName1, configuration, oldValue1, NewValue1, valueType1);
+      }
+      return 0;
+    }
+
+    private int BodyVisibleChangeNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnBodyVisibleChangeNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int AutoSaveToStorageNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnAutoSaveToStorageNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int AutoSaveNotify(string FileName)
+    {
+      EventHandler<FileNameEventArgs> notifyEventHandler = this.OnAutoSaveNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+      return 0;
+    }
+
+    private int ActiveViewChangeNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnActiveViewChangeNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int AddDvePagePreNotify(int Command, ref object PageToAdd)
+    {
+      DocumentAddingDvePagePreNotifyHandler dvePagePreNotify = this.OnAddDvePagePreNotify;
+      if (dvePagePreNotify != null)
+      {
+        Model document = this.Document;
+        int command = Command;
+        object PageToAdd1 = PageToAdd;
+        dvePagePreNotify(document, command, ref PageToAdd1);
+        PageToAdd = PageToAdd1;
+      }
+      return 0;
+    }
+
+    private int AddCustomPropertyNotify(
+      string propName,
+      string Configuration,
+      string Value,
+      int valueType)
+    {
+      DocumentAddCustomPropertyNotifyHandler propertyNotify = this.OnAddCustomPropertyNotify;
+      if (propertyNotify != null)
+      {
+        Model document = this.Document;
+        string propName1 = propName;
+        string configuration = Configuration;
+        string Value1 = Value;
+        int valueType1 = valueType;
+        propertyNotify(document, propName1, configuration, Value1, valueType1);
+      }
+      return 0;
+    }
+
+    private int ActiveDisplayStateChangePreNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnActiveDisplayStateChangePreNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int ActiveDisplayStateChangePostNotify(string DisplayStateName)
+    {
+      DocumentActiveDisplayStateChangePostNotifyHandler stateChangePostNotify = this.OnActiveDisplayStateChangePostNotify;
+      if (stateChangePostNotify != null)
+      {
+        Model model = this.Document;
+        string displayStateName = DisplayStateName;
+        stateChangePostNotify(model, displayStateName);
+      }
+      return 0;
+    }
+
+    private int ActiveConfigChangePostNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnActiveConfigChangePostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int ActiveConfigChangeNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnActiveConfigChangeNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int FileSavePostNotify(int saveType, string FileName)
+    {
+      DocumentFileSavePostNotifyHandler savePostNotify = this.OnFileSavePostNotify;
+      if (savePostNotify != null)
+        savePostNotify(this.Document, saveType, FileName);
+      return 0;
+    }
+
+    private int DestroyNotify()
+    {
+      this.Document.DisposeChildren();
+      EventHandler<EventArgs> notifyEventHandler = this.OnDestroyNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int WeldmentCutListUpdatePostNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnWeldmentCutListUpdatePostNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+
+    private int FeatureManagerTreeRebuildNotify()
+    {
+      EventHandler<EventArgs> notifyEventHandler = this.OnFeatureManagerTreeRebuildNotify;
+      if (notifyEventHandler != null)
+        notifyEventHandler((object) this.Document, new EventArgs());
+      return 0;
+    }
+  }
+}
