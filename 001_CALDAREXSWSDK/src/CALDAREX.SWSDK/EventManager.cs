@@ -1032,7 +1032,7 @@ namespace CALDAREX.SWSDK
         {
             if (EntityType == swNotifyEntityType_e.swNotifyComponent)
             {
-                if ((sender as AssemblyDoc) is AssemblyDoc modDoc)
+                if (sender.AsAssembly() is AssemblyDoc modDoc)
                 {
                     Component2 component = ((IAssemblyDoc)modDoc).GetComponentByName(itemName);
                     if (component != null)

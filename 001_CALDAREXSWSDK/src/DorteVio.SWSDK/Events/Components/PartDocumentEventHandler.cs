@@ -85,6 +85,145 @@ namespace CALDAREX.SWSDK
     {
     }
 
+    // Hooks each handler to the SolidWorks event of its name (AddDvePagePreNotify has none).
+    protected override void Attach()
+    {
+      this.Part.ActiveConfigChangeNotify += this.ActiveConfigChangeNotify;
+      this.Part.ActiveConfigChangePostNotify += this.ActiveConfigChangePostNotify;
+      this.Part.ActiveDisplayStateChangePostNotify += this.ActiveDisplayStateChangePostNotify;
+      this.Part.ActiveDisplayStateChangePreNotify += this.ActiveDisplayStateChangePreNotify;
+      this.Part.ActiveViewChangeNotify += this.ActiveViewChangeNotify;
+      this.Part.AddCustomPropertyNotify += this.AddCustomPropertyNotify;
+      this.Part.AddItemNotify += this.AddItemNotify;
+      this.Part.AutoSaveNotify += this.AutoSaveNotify;
+      this.Part.AutoSaveToStorageNotify += this.AutoSaveToStorageNotify;
+      this.Part.AutoSaveToStorageStoreNotify += this.AutoSaveToStorageStoreNotify;
+      this.Part.BodyVisibleChangeNotify += this.BodyVisibleChangeNotify;
+      this.Part.ChangeCustomPropertyNotify += this.ChangeCustomPropertyNotify;
+      this.Part.ClearSelectionsNotify += this.ClearSelectionsNotify;
+      this.Part.CloseDesignTableNotify += this.CloseDesignTableNotify;
+      this.Part.ConfigurationChangeNotify += this.ConfigurationChangeNotify;
+      this.Part.DeleteCustomPropertyNotify += this.DeleteCustomPropertyNotify;
+      this.Part.DeleteItemNotify += this.DeleteItemNotify;
+      this.Part.DeleteItemPreNotify += this.DeleteItemPreNotify;
+      this.Part.DeleteSelectionPreNotify += this.DeleteSelectionPreNotify;
+      this.Part.DestroyNotify += this.DestroyNotify;
+      this.Part.DestroyNotify2 += this.DestroyNotify2;
+      this.Part.DimensionChangeNotify += this.DimensionChangeNotify;
+      this.Part.DragStateChangeNotify += this.DragStateChangeNotify;
+      this.Part.DynamicHighlightNotify += this.DynamicHighlightNotify;
+      this.Part.EquationEditorPostNotify += this.EquationEditorPostNotify;
+      this.Part.EquationEditorPreNotify += this.EquationEditorPreNotify;
+      this.Part.FeatureEditPreNotify += this.FeatureEditPreNotify;
+      this.Part.FeatureManagerFilterStringChangeNotify += this.FeatureManagerFilterStringChangeNotify;
+      this.Part.FeatureManagerTreeRebuildNotify += this.FeatureManagerTreeRebuildNotify;
+      this.Part.FeatureSketchEditPreNotify += this.FeatureSketchEditPreNotify;
+      this.Part.FileDropPostNotify += this.FileDropPostNotify;
+      this.Part.FileDropPreNotify += this.FileDropPreNotify;
+      this.Part.FileReloadCancelNotify += this.FileReloadCancelNotify;
+      this.Part.FileReloadNotify += this.FileReloadNotify;
+      this.Part.FileReloadPreNotify += this.FileReloadPreNotify;
+      this.Part.FileSaveAsNotify2 += this.FileSaveAsNotify2;
+      this.Part.FileSaveNotify += this.FileSaveNotify;
+      this.Part.FileSavePostCancelNotify += this.FileSavePostCancelNotify;
+      this.Part.FileSavePostNotify += this.FileSavePostNotify;
+      this.Part.FlipLoopNotify += this.FlipLoopNotify;
+      this.Part.LightingDialogCreateNotify += this.LightingDialogCreateNotify;
+      this.Part.LoadFromStorageNotify += this.LoadFromStorageNotify;
+      this.Part.LoadFromStorageStoreNotify += this.LoadFromStorageStoreNotify;
+      this.Part.ModifyNotify += this.ModifyNotify;
+      this.Part.NewSelectionNotify += this.NewSelectionNotify;
+      this.Part.OpenDesignTableNotify += this.OpenDesignTableNotify;
+      this.Part.PromptBodiesToKeepNotify += this.PromptBodiesToKeepNotify;
+      this.Part.RedoPostNotify += this.RedoPostNotify;
+      this.Part.RedoPreNotify += this.RedoPreNotify;
+      this.Part.RegenNotify += this.RegenNotify;
+      this.Part.RegenPostNotify += this.RegenPostNotify;
+      this.Part.RegenPostNotify2 += this.RegenPostNotify2;
+      this.Part.RenameItemNotify += this.RenameItemNotify;
+      this.Part.SaveToStorageNotify += this.SaveToStorageNotify;
+      this.Part.SaveToStorageStoreNotify += this.SaveToStorageStoreNotify;
+      this.Part.SensorAlertPreNotify += this.SensorAlertPreNotify;
+      this.Part.SketchSolveNotify += this.SketchSolveNotify;
+      this.Part.SuppressionStateChangeNotify += this.SuppressionStateChangeNotify;
+      this.Part.UndoPostNotify += this.UndoPostNotify;
+      this.Part.UndoPreNotify += this.UndoPreNotify;
+      this.Part.UnitsChangeNotify += this.UnitsChangeNotify;
+      this.Part.UserSelectionPreNotify += this.UserSelectionPreNotify;
+      this.Part.ViewNewNotify += this.ViewNewNotify;
+      this.Part.ViewNewNotify2 += this.ViewNewNotify2;
+      this.Part.WeldmentCutListUpdatePostNotify += this.WeldmentCutListUpdatePostNotify;
+    }
+
+    protected override void Detach()
+    {
+      this.Part.ActiveConfigChangeNotify -= this.ActiveConfigChangeNotify;
+      this.Part.ActiveConfigChangePostNotify -= this.ActiveConfigChangePostNotify;
+      this.Part.ActiveDisplayStateChangePostNotify -= this.ActiveDisplayStateChangePostNotify;
+      this.Part.ActiveDisplayStateChangePreNotify -= this.ActiveDisplayStateChangePreNotify;
+      this.Part.ActiveViewChangeNotify -= this.ActiveViewChangeNotify;
+      this.Part.AddCustomPropertyNotify -= this.AddCustomPropertyNotify;
+      this.Part.AddItemNotify -= this.AddItemNotify;
+      this.Part.AutoSaveNotify -= this.AutoSaveNotify;
+      this.Part.AutoSaveToStorageNotify -= this.AutoSaveToStorageNotify;
+      this.Part.AutoSaveToStorageStoreNotify -= this.AutoSaveToStorageStoreNotify;
+      this.Part.BodyVisibleChangeNotify -= this.BodyVisibleChangeNotify;
+      this.Part.ChangeCustomPropertyNotify -= this.ChangeCustomPropertyNotify;
+      this.Part.ClearSelectionsNotify -= this.ClearSelectionsNotify;
+      this.Part.CloseDesignTableNotify -= this.CloseDesignTableNotify;
+      this.Part.ConfigurationChangeNotify -= this.ConfigurationChangeNotify;
+      this.Part.DeleteCustomPropertyNotify -= this.DeleteCustomPropertyNotify;
+      this.Part.DeleteItemNotify -= this.DeleteItemNotify;
+      this.Part.DeleteItemPreNotify -= this.DeleteItemPreNotify;
+      this.Part.DeleteSelectionPreNotify -= this.DeleteSelectionPreNotify;
+      this.Part.DestroyNotify -= this.DestroyNotify;
+      this.Part.DestroyNotify2 -= this.DestroyNotify2;
+      this.Part.DimensionChangeNotify -= this.DimensionChangeNotify;
+      this.Part.DragStateChangeNotify -= this.DragStateChangeNotify;
+      this.Part.DynamicHighlightNotify -= this.DynamicHighlightNotify;
+      this.Part.EquationEditorPostNotify -= this.EquationEditorPostNotify;
+      this.Part.EquationEditorPreNotify -= this.EquationEditorPreNotify;
+      this.Part.FeatureEditPreNotify -= this.FeatureEditPreNotify;
+      this.Part.FeatureManagerFilterStringChangeNotify -= this.FeatureManagerFilterStringChangeNotify;
+      this.Part.FeatureManagerTreeRebuildNotify -= this.FeatureManagerTreeRebuildNotify;
+      this.Part.FeatureSketchEditPreNotify -= this.FeatureSketchEditPreNotify;
+      this.Part.FileDropPostNotify -= this.FileDropPostNotify;
+      this.Part.FileDropPreNotify -= this.FileDropPreNotify;
+      this.Part.FileReloadCancelNotify -= this.FileReloadCancelNotify;
+      this.Part.FileReloadNotify -= this.FileReloadNotify;
+      this.Part.FileReloadPreNotify -= this.FileReloadPreNotify;
+      this.Part.FileSaveAsNotify2 -= this.FileSaveAsNotify2;
+      this.Part.FileSaveNotify -= this.FileSaveNotify;
+      this.Part.FileSavePostCancelNotify -= this.FileSavePostCancelNotify;
+      this.Part.FileSavePostNotify -= this.FileSavePostNotify;
+      this.Part.FlipLoopNotify -= this.FlipLoopNotify;
+      this.Part.LightingDialogCreateNotify -= this.LightingDialogCreateNotify;
+      this.Part.LoadFromStorageNotify -= this.LoadFromStorageNotify;
+      this.Part.LoadFromStorageStoreNotify -= this.LoadFromStorageStoreNotify;
+      this.Part.ModifyNotify -= this.ModifyNotify;
+      this.Part.NewSelectionNotify -= this.NewSelectionNotify;
+      this.Part.OpenDesignTableNotify -= this.OpenDesignTableNotify;
+      this.Part.PromptBodiesToKeepNotify -= this.PromptBodiesToKeepNotify;
+      this.Part.RedoPostNotify -= this.RedoPostNotify;
+      this.Part.RedoPreNotify -= this.RedoPreNotify;
+      this.Part.RegenNotify -= this.RegenNotify;
+      this.Part.RegenPostNotify -= this.RegenPostNotify;
+      this.Part.RegenPostNotify2 -= this.RegenPostNotify2;
+      this.Part.RenameItemNotify -= this.RenameItemNotify;
+      this.Part.SaveToStorageNotify -= this.SaveToStorageNotify;
+      this.Part.SaveToStorageStoreNotify -= this.SaveToStorageStoreNotify;
+      this.Part.SensorAlertPreNotify -= this.SensorAlertPreNotify;
+      this.Part.SketchSolveNotify -= this.SketchSolveNotify;
+      this.Part.SuppressionStateChangeNotify -= this.SuppressionStateChangeNotify;
+      this.Part.UndoPostNotify -= this.UndoPostNotify;
+      this.Part.UndoPreNotify -= this.UndoPreNotify;
+      this.Part.UnitsChangeNotify -= this.UnitsChangeNotify;
+      this.Part.UserSelectionPreNotify -= this.UserSelectionPreNotify;
+      this.Part.ViewNewNotify -= this.ViewNewNotify;
+      this.Part.ViewNewNotify2 -= this.ViewNewNotify2;
+      this.Part.WeldmentCutListUpdatePostNotify -= this.WeldmentCutListUpdatePostNotify;
+    }
+
     private int AddItemNotify(
       int EntityType,
       string itemName)

@@ -1,0 +1,10 @@
+namespace CALDAREX.SWSDK
+{
+    public interface IEventManager
+    {
+    }
+
+    public interface IEventHandler
+    {
+    }
+}
