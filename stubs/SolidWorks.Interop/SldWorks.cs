@@ -93,7 +93,7 @@ namespace SolidWorks.Interop.sldworks
         }
 
         // Opens a document as SolidWorks does: the documents of an assembly's components are loaded hidden
-        // unless they are open already, then the document joins the list and FileOpenNotify2 is raised.
+        // unless they are loaded already, then the document is shown and FileOpenNotify2 is raised.
         public void Open(ModelDoc2 document)
         {
             if (document is AssemblyDoc assembly)
@@ -107,7 +107,11 @@ namespace SolidWorks.Interop.sldworks
                     }
                 }
             }
-            this.Load(document);
+            if (!this.Documents.Contains(document))
+            {
+                this.Load(document);
+            }
+            document.Visible = true;
             this.Raise("FileOpenNotify2", document.Name);
         }
 
