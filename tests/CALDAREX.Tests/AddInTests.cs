@@ -93,10 +93,12 @@ namespace CALDAREX.Tests
             Assert.Equal(new[] { "Check" }, this.swApp.CommandGroups[1].CommandItems);
         }
 
-        [Fact]
-        public void SettingsThatAreNotXmlShowTheMessageAndTheConnectCompletes()
+        [Theory]
+        [InlineData("Plugins")]
+        [InlineData("<Settings><Plugins><Plugin Load=\"True\">Missing.dll</Plugin></Plugins></Settings>")]
+        public void SettingsThatFailShowTheMessageAndTheConnectCompletes(string settings)
         {
-            File.WriteAllText(SettingsPath, "Plugins");
+            File.WriteAllText(SettingsPath, settings);
             StringWriter message = new StringWriter();
             TextWriter standardError = Console.Error;
             Console.SetError(message);
