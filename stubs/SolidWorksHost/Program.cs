@@ -41,7 +41,8 @@ namespace SolidWorksHost
 
         private static void Run(Assembly addInAssembly, IEnumerable<string> documentSpecs)
         {
-            foreach (Type type in addInAssembly.GetExportedTypes().Where(type => type.IsClass && !type.IsAbstract))
+            Type[] exportedTypes = addInAssembly.GetExportedTypes();
+            foreach (Type type in exportedTypes.Where(type => type.IsClass && !type.IsAbstract))
             {
                 CallRegistrationFunction(type);
             }
@@ -56,7 +57,7 @@ namespace SolidWorksHost
                     {
                         Console.WriteLine("  {0} {1}: {2}", guid, addIn.GetValue("Title"), addIn.GetValue("Description"));
                     }
-                    addInTypes.AddRange(addInAssembly.GetExportedTypes().Where(type => string.Equals("{" + type.GUID + "}", guid, StringComparison.OrdinalIgnoreCase)));
+                    addInTypes.AddRange(exportedTypes.Where(type => string.Equals("{" + type.GUID + "}", guid, StringComparison.OrdinalIgnoreCase)));
                 }
             }
 
