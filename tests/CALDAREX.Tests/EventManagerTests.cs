@@ -118,9 +118,10 @@ namespace CALDAREX.Tests
         }
 
         [Fact]
-        public void UserSelectionPreNotifyAnswersOneOnlyWhenTheItemIsIgnored()
+        public void PartHandlerAnswersOneOnlyWhenTheSelectedItemIsIgnored()
         {
             PartDocumentEventHandler handler = new PartDocumentEventHandler(new Model(this.plate));
+            Assert.Equal(0, this.plate.Raise("NewSelectionNotify"));
             Assert.Equal(0, this.plate.Raise("UserSelectionPreNotify", 2));
             handler.OnUserSelectionPreNotify += (sender, e) => Assert.Equal(2, (int)e.SelectionType);
             Assert.Equal(0, this.plate.Raise("UserSelectionPreNotify", 2));

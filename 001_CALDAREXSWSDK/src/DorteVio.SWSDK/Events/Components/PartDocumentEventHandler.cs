@@ -459,7 +459,7 @@ namespace CALDAREX.SWSDK
       EventHandler<EventArgs> notifyEventHandler = this.OnNewSelectionNotify;
       if (notifyEventHandler != null)
         notifyEventHandler((object) this.Document, new EventArgs());
-      return 1;
+      return 0;
     }
 
     private int ModifyNotify()
