@@ -230,12 +230,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentAddItemNotifyHandler notifyEventHandler = this.OnAddItemNotify;
       if (notifyEventHandler != null)
-      {
-        Model model = this.Document;
-        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
-        string itemName1 = itemName;
-        notifyEventHandler(model, entityType, itemName1);
-      }
+        notifyEventHandler(this.Document, (swNotifyEntityType_e) EntityType, itemName);
       return 0;
     }
 
@@ -245,12 +240,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentDeleteItemNotifyHandler notifyEventHandler = this.OnDeleteItemPreNotify;
       if (notifyEventHandler != null)
-      {
-        Model model = this.Document;
-        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
-        string itemName1 = itemName;
-        notifyEventHandler(model, entityType, itemName1);
-      }
+        notifyEventHandler(this.Document, (swNotifyEntityType_e) EntityType, itemName);
       return 0;
     }
 
@@ -258,7 +248,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnAutoSaveToStorageStoreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -266,11 +256,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentViewNewNotify2Handler notifyEventHandler = this.OnViewNewNotify2;
       if (notifyEventHandler != null)
-      {
-        Model model = this.Document;
-        object view = viewBeingAdded;
-        notifyEventHandler(model, view);
-      }
+        notifyEventHandler(this.Document, viewBeingAdded);
       return 0;
     }
 
@@ -278,7 +264,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnViewNewNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -287,9 +273,7 @@ namespace CALDAREX.SWSDK
       if (this.OnUserSelectionPreNotify != null)
       {
         UserSelectionPreNotifyArgs e = new UserSelectionPreNotifyArgs((swSelectType_e) SelType);
-        DocumentUserSelectionPreNotifyHandler selectionPreNotify = this.OnUserSelectionPreNotify;
-        Model document = this.Document;
-        selectionPreNotify(document, e);
+        this.OnUserSelectionPreNotify(this.Document, e);
         if (e.IgnoreItem)
           return 1;
       }
@@ -300,7 +284,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnUnitsChangeNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -308,7 +292,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnUndoPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -316,7 +300,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnUndoPostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -329,16 +313,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentSuppressionStateChangeNotifyHandler stateChangeNotify = this.OnSuppressionStateChangeNotify;
       if (stateChangeNotify != null)
-      {
-        Model document = this.Document;
-        Feature feature = Feature;
-        int suppressionState = NewSuppressionState;
-        int previousSuppressionState = PreviousSuppressionState;
-        int configurationOption = ConfigurationOption;
-        object ConfigurationNames1 = ConfigurationNames;
-        stateChangeNotify(document, feature, suppressionState, previousSuppressionState, configurationOption, ref ConfigurationNames1);
-        ConfigurationNames = ConfigurationNames1;
-      }
+        stateChangeNotify(this.Document, Feature, NewSuppressionState, PreviousSuppressionState, ConfigurationOption, ref ConfigurationNames);
       return 0;
     }
 
@@ -346,11 +321,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentSketchSolveNotifyHandler sketchSolveNotify = this.OnSketchSolveNotify;
       if (sketchSolveNotify != null)
-      {
-        Model model = this.Document;
-        string featName1 = featName;
-        sketchSolveNotify(model, featName1);
-      }
+        sketchSolveNotify(this.Document, featName);
       return 0;
     }
 
@@ -366,7 +337,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnSaveToStorageStoreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -374,7 +345,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnSaveToStorageNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -382,13 +353,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentRenameItemNotifyHandler notifyEventHandler = this.OnRenameItemNotify;
       if (notifyEventHandler != null)
-      {
-        Model model = this.Document;
-        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
-        string oldName1 = oldName;
-        string newName = NewName;
-        notifyEventHandler(model, entityType, oldName1, newName);
-      }
+        notifyEventHandler(this.Document, (swNotifyEntityType_e) EntityType, oldName, NewName);
       return 0;
     }
 
@@ -404,7 +369,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnRegenPostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -412,7 +377,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnRegenNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -420,7 +385,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnRedoPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -428,7 +393,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnRedoPostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -436,13 +401,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentPromptBodiesToKeepNotifyHandler bodiesToKeepNotify = this.OnPromptBodiesToKeepNotify;
       if (bodiesToKeepNotify != null)
-      {
-        Model document = this.Document;
-        object Feature1 = Feature;
-        object Bodies1 = Bodies;
-        bodiesToKeepNotify(document, Feature1, ref Bodies1);
-        Bodies = Bodies1;
-      }
+        bodiesToKeepNotify(this.Document, Feature, ref Bodies);
       return 0;
     }
 
@@ -458,7 +417,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnNewSelectionNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -466,7 +425,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnModifyNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -474,7 +433,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnLoadFromStorageStoreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -482,7 +441,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnLoadFromStorageNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -498,12 +457,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentFlipLoopNotifyHandler flipLoopNotify = this.OnFlipLoopNotify;
       if (flipLoopNotify != null)
-      {
-        Model document = this.Document;
-        object TheLoop1 = TheLoop;
-        object TheEdge1 = TheEdge;
-        flipLoopNotify(document, TheLoop1, TheEdge1);
-      }
+        flipLoopNotify(this.Document, TheLoop, TheEdge);
       return 0;
     }
 
@@ -511,7 +465,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnFileSavePostCancelNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -519,7 +473,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileSaveNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+        notifyEventHandler(this.Document, new FileNameEventArgs(FileName));
       return 0;
     }
 
@@ -527,7 +481,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileSaveAsNotify2;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+        notifyEventHandler(this.Document, new FileNameEventArgs(FileName));
       return 0;
     }
 
@@ -535,7 +489,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnFileReloadPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -543,7 +497,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnFileReloadNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -559,7 +513,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileDropPostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+        notifyEventHandler(this.Document, new FileNameEventArgs(FileName));
       return 0;
     }
 
@@ -567,7 +521,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<FileNameEventArgs> notifyEventHandler = this.OnFileDropPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+        notifyEventHandler(this.Document, new FileNameEventArgs(FileName));
       return 0;
     }
 
@@ -581,13 +535,9 @@ namespace CALDAREX.SWSDK
 
     private int FeatureManagerFilterStringChangeNotify(string FilterString)
     {
-      DocumentFeatureManagerFilterStringChangeNotifyHandler strangeNotifyHandler = this.OnFeatureManagerFilterStringChangeNotify;
-      if (strangeNotifyHandler != null)
-      {
-        Model model = this.Document;
-        string filterString = FilterString;
-        strangeNotifyHandler(model, filterString);
-      }
+      DocumentFeatureManagerFilterStringChangeNotifyHandler filterStringChangeNotify = this.OnFeatureManagerFilterStringChangeNotify;
+      if (filterStringChangeNotify != null)
+        filterStringChangeNotify(this.Document, FilterString);
       return 0;
     }
 
@@ -603,7 +553,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnEquationEditorPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -633,9 +583,9 @@ namespace CALDAREX.SWSDK
 
     private int DimensionChangeNotify(object displayDim)
     {
-      DocumentDimesnsionChangeNotifyHandler dimesnsionChangeNotify = this.OnDimensionChangeNotify;
-      if (dimesnsionChangeNotify != null)
-        dimesnsionChangeNotify(this.Document, displayDim);
+      DocumentDimesnsionChangeNotifyHandler dimensionChangeNotify = this.OnDimensionChangeNotify;
+      if (dimensionChangeNotify != null)
+        dimensionChangeNotify(this.Document, displayDim);
       return 0;
     }
 
@@ -643,11 +593,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentDestroyNotify2Handler destroyNotify2 = this.OnDestroyNotify2;
       if (destroyNotify2 != null)
-      {
-        Model model = this.Document;
-        swDestroyNotifyType_e destroyType = (swDestroyNotifyType_e) DestroyType;
-        destroyNotify2(model, destroyType);
-      }
+        destroyNotify2(this.Document, (swDestroyNotifyType_e) DestroyType);
       return 0;
     }
 
@@ -655,7 +601,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnDeleteSelectionPreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -663,12 +609,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentDeleteItemNotifyHandler notifyEventHandler = this.OnDeleteItemNotify;
       if (notifyEventHandler != null)
-      {
-        Model model = this.Document;
-        swNotifyEntityType_e entityType = (swNotifyEntityType_e) EntityType;
-        string itemName1 = itemName;
-        notifyEventHandler(model, entityType, itemName1);
-      }
+        notifyEventHandler(this.Document, (swNotifyEntityType_e) EntityType, itemName);
       return 0;
     }
 
@@ -680,14 +621,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentDeleteCustomPropertyNotifyHandler propertyNotify = this.OnDeleteCustomPropertyNotify;
       if (propertyNotify != null)
-      {
-        Model document = this.Document;
-        string propName1 = propName;
-        string configuration = Configuration;
-        string Value1 = Value;
-        int valueType1 = valueType;
-        propertyNotify(document, propName1, configuration, Value1, valueType1);
-      }
+        propertyNotify(this.Document, propName, Configuration, Value, valueType);
       return 0;
     }
 
@@ -699,14 +633,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentConfigurationChangeNotifyHandler changeNotifyHandler = this.OnConfigurationChangeNotify;
       if (changeNotifyHandler != null)
-      {
-        Model document = this.Document;
-        string configurationName = ConfigurationName;
-        object Object1 = Object;
-        int objectType = ObjectType;
-        int changeType1 = changeType;
-        changeNotifyHandler(document, configurationName, Object1, objectType, changeType1);
-      }
+        changeNotifyHandler(this.Document, ConfigurationName, Object, ObjectType, changeType);
       return 0;
     }
 
@@ -722,7 +649,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnClearSelectionsNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -735,15 +662,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentChangeCustomPropertyNotifyHandler propertyNotify = this.OnChangeCustomPropertyNotify;
       if (propertyNotify != null)
-      {
-        Model document = this.Document;
-        string propName1 = propName;
-        string configuration = Configuration;
-        string oldValue1 = oldValue;
-        string NewValue1 = NewValue;
-        int valueType1 = valueType;
-        propertyNotify(document, propName1, configuration, oldValue1, NewValue1, valueType1);
-      }
+        propertyNotify(this.Document, propName, Configuration, oldValue, NewValue, valueType);
       return 0;
     }
 
@@ -751,7 +670,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnBodyVisibleChangeNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -759,7 +678,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnAutoSaveToStorageNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -767,7 +686,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<FileNameEventArgs> notifyEventHandler = this.OnAutoSaveNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new FileNameEventArgs(FileName));
+        notifyEventHandler(this.Document, new FileNameEventArgs(FileName));
       return 0;
     }
 
@@ -775,7 +694,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnActiveViewChangeNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -783,13 +702,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentAddingDvePagePreNotifyHandler dvePagePreNotify = this.OnAddDvePagePreNotify;
       if (dvePagePreNotify != null)
-      {
-        Model document = this.Document;
-        int command = Command;
-        object PageToAdd1 = PageToAdd;
-        dvePagePreNotify(document, command, ref PageToAdd1);
-        PageToAdd = PageToAdd1;
-      }
+        dvePagePreNotify(this.Document, Command, ref PageToAdd);
       return 0;
     }
 
@@ -801,14 +714,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentAddCustomPropertyNotifyHandler propertyNotify = this.OnAddCustomPropertyNotify;
       if (propertyNotify != null)
-      {
-        Model document = this.Document;
-        string propName1 = propName;
-        string configuration = Configuration;
-        string Value1 = Value;
-        int valueType1 = valueType;
-        propertyNotify(document, propName1, configuration, Value1, valueType1);
-      }
+        propertyNotify(this.Document, propName, Configuration, Value, valueType);
       return 0;
     }
 
@@ -816,7 +722,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnActiveDisplayStateChangePreNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -824,11 +730,7 @@ namespace CALDAREX.SWSDK
     {
       DocumentActiveDisplayStateChangePostNotifyHandler stateChangePostNotify = this.OnActiveDisplayStateChangePostNotify;
       if (stateChangePostNotify != null)
-      {
-        Model model = this.Document;
-        string displayStateName = DisplayStateName;
-        stateChangePostNotify(model, displayStateName);
-      }
+        stateChangePostNotify(this.Document, DisplayStateName);
       return 0;
     }
 
@@ -836,7 +738,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnActiveConfigChangePostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -844,7 +746,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnActiveConfigChangeNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -861,7 +763,7 @@ namespace CALDAREX.SWSDK
       this.Document.DisposeChildren();
       EventHandler<EventArgs> notifyEventHandler = this.OnDestroyNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -869,7 +771,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnWeldmentCutListUpdatePostNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
 
@@ -877,7 +779,7 @@ namespace CALDAREX.SWSDK
     {
       EventHandler<EventArgs> notifyEventHandler = this.OnFeatureManagerTreeRebuildNotify;
       if (notifyEventHandler != null)
-        notifyEventHandler((object) this.Document, new EventArgs());
+        notifyEventHandler(this.Document, new EventArgs());
       return 0;
     }
   }
