@@ -147,11 +147,11 @@ namespace CALDAREX.SWSDK
                 AssemblyDocumentEventHandler handler = new AssemblyDocumentEventHandler(modDoc);
                 this.AttachEvents(handler);
                 this.DocumentReactors.Add(modDoc, handler);
-                if ((((IAssemblyDoc)modDoc.AsAssembly()).GetComponents(false) as object[]) is object[] components)
+                if (modDoc.AsAssembly().GetComponents(false) is object[] components)
                 {
                     foreach (Component2 component in components)
                     {
-                        this.CreateDocumentReactor(new Model(((IComponent2)component).GetModelDoc2() as ModelDoc2));
+                        this.CreateDocumentReactor(new Model(component.GetModelDoc2() as ModelDoc2));
                     }
                 }
 
@@ -170,9 +170,9 @@ namespace CALDAREX.SWSDK
 
         private int InitializeHandlersForOpenedDocuments()
         {
-            for (ModelDoc2 doc = (ModelDoc2)((ISldWorks)this.SwApp.UnsafeObject).IGetFirstDocument2(); doc != null; doc = (ModelDoc2)((IModelDoc2)doc).GetNext())
+            for (ModelDoc2 doc = this.SwApp.UnsafeObject.IGetFirstDocument2(); doc != null; doc = (ModelDoc2)doc.GetNext())
             {
-                if (((IModelDoc2)doc).Visible)
+                if (doc.Visible)
                 {
                     this.CreateDocumentReactor(new Model(doc));
                 }
@@ -300,7 +300,7 @@ namespace CALDAREX.SWSDK
             reactor.OnFileDropPostNotify += this.FileDropInAssemblyPostNotify;
             reactor.OnFileDropPreNotify += this.FileDropPreNotify;
             reactor.OnFileReloadCancelNotify += this.FileReloadCancelNotify;
-            reactor.OnFileReloadNotify += this.FileReloadNotify; ;
+            reactor.OnFileReloadNotify += this.FileReloadNotify;
             reactor.OnFileReloadPreNotify += this.FileReloadPreNotify;
             reactor.OnFileSaveAsNotify2 += this.FileSaveAsNotify2;
             reactor.OnFileSaveNotify += this.FileSaveNotify;
@@ -451,7 +451,7 @@ namespace CALDAREX.SWSDK
             reactor.OnFileDropPostNotify -= this.FileDropInAssemblyPostNotify;
             reactor.OnFileDropPreNotify -= this.FileDropPreNotify;
             reactor.OnFileReloadCancelNotify -= this.FileReloadCancelNotify;
-            reactor.OnFileReloadNotify -= this.FileReloadNotify; ;
+            reactor.OnFileReloadNotify -= this.FileReloadNotify;
             reactor.OnFileReloadPreNotify -= this.FileReloadPreNotify;
             reactor.OnFileSaveAsNotify2 -= this.FileSaveAsNotify2;
             reactor.OnFileSaveNotify -= this.FileSaveNotify;
@@ -633,7 +633,7 @@ namespace CALDAREX.SWSDK
         }
         public int FileOpenNotify2(string FileName)
         {
-            ModelDoc2 modDoc = ((ISldWorks)this.SwApp.UnsafeObject).GetOpenDocumentByName(FileName) as ModelDoc2;
+            ModelDoc2 modDoc = this.SwApp.UnsafeObject.GetOpenDocumentByName(FileName) as ModelDoc2;
             if (modDoc?.Visible == true)
             {
                 this.CreateDocumentReactor(new Model(modDoc));
@@ -1034,10 +1034,10 @@ namespace CALDAREX.SWSDK
             {
                 if (sender.AsAssembly() is AssemblyDoc modDoc)
                 {
-                    Component2 component = ((IAssemblyDoc)modDoc).GetComponentByName(itemName);
+                    Component2 component = modDoc.GetComponentByName(itemName);
                     if (component != null)
                     {
-                        this.CreateDocumentReactor(new Model(((IComponent2)component).GetModelDoc2() as ModelDoc2));
+                        this.CreateDocumentReactor(new Model(component.GetModelDoc2() as ModelDoc2));
                     }
 
                 }

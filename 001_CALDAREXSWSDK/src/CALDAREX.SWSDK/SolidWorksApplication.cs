@@ -7,7 +7,7 @@ namespace CALDAREX.SWSDK
         #region Constructors
         public SolidWorksApplication(SldWorks swApp, int cookie) : base(swApp)
         {
-            this.CommandManager = new SolidWorksCommandManager(((ISldWorks)swApp).GetCommandManager(cookie));
+            this.CommandManager = new SolidWorksCommandManager(swApp.GetCommandManager(cookie));
         }
         #endregion
 

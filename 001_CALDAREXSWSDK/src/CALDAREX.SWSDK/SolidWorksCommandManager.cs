@@ -27,7 +27,7 @@ namespace CALDAREX.SWSDK
         {
             int userId = this.commandGroupIds.Count + 1;
             int errors;
-            ICommandGroup group = ((ICommandManager)this.UnsafeObject).CreateCommandGroup2(userId, title, toolTip, hint, position, ignorePreviousVersion, out errors);
+            ICommandGroup group = this.UnsafeObject.CreateCommandGroup2(userId, title, toolTip, hint, position, ignorePreviousVersion, out errors);
             this.commandGroupIds.Add(userId);
 
             string[] iconList = IconSizes.Select(size => Path.Combine(PlugInIntegration.PlugInFolder, string.Format(iconListsPath, size))).ToArray();
@@ -47,7 +47,7 @@ namespace CALDAREX.SWSDK
         {
             foreach (int userId in this.commandGroupIds)
             {
-                ((ICommandManager)this.UnsafeObject).RemoveCommandGroup2(userId, true);
+                this.UnsafeObject.RemoveCommandGroup2(userId, true);
             }
             this.commandGroupIds.Clear();
             base.Dispose();
