@@ -18,7 +18,7 @@ namespace CALDAREX.ToolsAddin
         public override void PreConnectToSolidWorks()
         {
             //This sets up an event handler in case of assembly resolve failures when not running in a detached domain.
-            if (!CALDAREX.SWSDK.PlugInIntegration.UseDetachedAppDomain)
+            if (!PlugInIntegration.UseDetachedAppDomain)
             {
                 var dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
@@ -27,8 +27,7 @@ namespace CALDAREX.ToolsAddin
 
                     string assemblyPath = Path.Combine(dir, new AssemblyName(args.Name).Name + ".dll");
                     if (!File.Exists(assemblyPath)) return null;
-                    Assembly assembly = Assembly.LoadFrom(assemblyPath);
-                    return assembly;
+                    return Assembly.LoadFrom(assemblyPath);
                 };
             }
         }
@@ -45,20 +44,12 @@ namespace CALDAREX.ToolsAddin
                         foreach (var attribute in plugin.Attributes())
                         {
                             //If the attribute is Load="True" have this integration load the add-in
-                            if (attribute.Name.LocalName.ToLower().ToLower() == "load")
+                            if (attribute.Name.LocalName.ToLower() == "load")
                             {
-                                bool loadPlugIn = false;
-
-                                bool localVal = false;
-                                if (bool.TryParse(attribute.Value, out localVal))
-                                {
-                                    loadPlugIn = localVal;
-                                }
-
-                                if (loadPlugIn)
+                                if (bool.TryParse(attribute.Value, out bool loadPlugIn) && loadPlugIn)
                                 {
                                     //Load the add-in
-                                    CALDAREX.SWSDK.PlugInIntegration.AddPlugIn(Path.Combine(CALDAREX.SWSDK.PlugInIntegration.PlugInFolder, plugin.Value));
+                                    PlugInIntegration.AddPlugIn(Path.Combine(PlugInIntegration.PlugInFolder, plugin.Value));
                                     break;
                                 }
                             }
